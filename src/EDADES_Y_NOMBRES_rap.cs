@@ -1,0 +1,33 @@
+internal class MyType {
+  internal static System.Random random_generator;
+  public static void Main() {
+    random_generator = new System.Random (  );
+    ada_interpreter_pkg.adainit ();
+    raptor.Value_Array a = new raptor.Value_Array ();
+    raptor.Value_Array b = new raptor.Value_Array ();
+    numbers.value c = new numbers.value ();
+    a.Set_Value( numbers_pkg.make_value__2( 2d ), numbers_pkg.make_string_value( "" ) );
+    b.Set_Value( numbers_pkg.make_value__2( 2d ), numbers_pkg.make_value__2( 0d ) );
+    c = numbers_pkg.make_value__2( 1d )._deep_clone();
+    string d;
+    while ( (true)) {
+      if ( numbers_pkg.Ogt( c, numbers_pkg.make_value__2( 2d ) ) ) { break; }
+      d = numbers_pkg.string_of( numbers_pkg.Oadd( numbers_pkg.make_string_value( " INGRESA EL NOMBRE DE LA PERSONA # " ), c ) );
+      a.Set_Value( c, ada_runtime_pkg.prompt_dialog( d, true ) );
+      d = numbers_pkg.string_of( numbers_pkg.Oadd( numbers_pkg.make_string_value( " INGRESA LA EDAD DE " ), a.Get_Value( c ) ) );
+      b.Set_Value( c, ada_runtime_pkg.prompt_dialog( d, true ) );
+      c = numbers_pkg.Oadd( c, numbers_pkg.make_value__2( 1d ) )._deep_clone();
+    }
+    d = numbers_pkg.string_of( numbers_pkg.make_string_value( " HAS INGRESADO TODOS LOS DATOS. ¿DESEAS CONSULTAR ALGUNA POSICIÓN? . ¿SI O NO? " ) );
+    c = ada_runtime_pkg.prompt_dialog( d, false )._deep_clone();
+    if ( numbers_pkg.Oeq( c, numbers_pkg.make_string_value( "SI" ) ) || numbers_pkg.Oeq( c, numbers_pkg.make_string_value( "si" ) ) || numbers_pkg.Oeq( c, numbers_pkg.make_string_value( "sI" ) ) || numbers_pkg.Oeq( c, numbers_pkg.make_string_value( "Si" ) ) ) {
+      d = numbers_pkg.string_of( numbers_pkg.make_string_value( " ¿QUE POSICIÓN ES LA QUE DESEAS CONSULTAR?. ESCRIBE UN NÚMERO " ) );
+      c = ada_runtime_pkg.prompt_dialog( d, false )._deep_clone();
+      if ( numbers_pkg.Ogt( c, numbers_pkg.make_value__2( 2d ) ) || numbers_pkg.Olt( c, numbers_pkg.make_value__2( 1d ) ) ) {
+        raptor.Runtime.consoleWriteln( numbers_pkg.msstring_image( numbers_pkg.make_string_value( " LA OPCIÓN QUE ELEGISTE NO EXISTE " ) ) );
+      }else {
+        raptor.Runtime.consoleWriteln( numbers_pkg.msstring_image( numbers_pkg.Oadd( numbers_pkg.Oadd( numbers_pkg.Oadd( numbers_pkg.make_string_value( " HAS SELECCIONADO LA POSICIÓN DE: " ), a.Get_Value( c ) ), numbers_pkg.make_string_value( " Y SU EDAD ES: " ) ), b.Get_Value( c ) ) ) );
+      }
+    }
+  }
+}

@@ -1,5 +1,6 @@
 // Console stand-in for RAPTOR's runtime, which can't be had: only the members src/ calls.
 // A value is a number or, when s is set, a string.
+#pragma warning disable CS8981 // src/ names the type numbers.value
 using System.Globalization;
 namespace numbers {
   public class value {

@@ -3,19 +3,19 @@ internal class MyType {
   public static void Main() {
     random_generator = new System.Random (  );
     ada_interpreter_pkg.adainit ();
-    raptor.Value_Array a = new raptor.Value_Array ();
-    raptor.Value_Array b = new raptor.Value_Array ();
+    raptor.Value_Array nombres = new raptor.Value_Array ();
+    raptor.Value_Array edades = new raptor.Value_Array ();
     numbers.value c = new numbers.value ();
-    a.Set_Value( numbers_pkg.make_value__2( 2d ), numbers_pkg.make_string_value( "" ) );
-    b.Set_Value( numbers_pkg.make_value__2( 2d ), numbers_pkg.make_value__2( 0d ) );
+    nombres.Set_Value( numbers_pkg.make_value__2( 2d ), numbers_pkg.make_string_value( "" ) );
+    edades.Set_Value( numbers_pkg.make_value__2( 2d ), numbers_pkg.make_value__2( 0d ) );
     c = numbers_pkg.make_value__2( 1d )._deep_clone();
     string d;
     while ( (true)) {
       if ( numbers_pkg.Ogt( c, numbers_pkg.make_value__2( 2d ) ) ) { break; }
       d = numbers_pkg.string_of( numbers_pkg.Oadd( numbers_pkg.make_string_value( " INGRESA EL NOMBRE DE LA PERSONA # " ), c ) );
-      a.Set_Value( c, ada_runtime_pkg.prompt_dialog( d, true ) );
-      d = numbers_pkg.string_of( numbers_pkg.Oadd( numbers_pkg.make_string_value( " INGRESA LA EDAD DE " ), a.Get_Value( c ) ) );
-      b.Set_Value( c, ada_runtime_pkg.prompt_dialog( d, true ) );
+      nombres.Set_Value( c, ada_runtime_pkg.prompt_dialog( d, true ) );
+      d = numbers_pkg.string_of( numbers_pkg.Oadd( numbers_pkg.make_string_value( " INGRESA LA EDAD DE " ), nombres.Get_Value( c ) ) );
+      edades.Set_Value( c, ada_runtime_pkg.prompt_dialog( d, true ) );
       c = numbers_pkg.Oadd( c, numbers_pkg.make_value__2( 1d ) )._deep_clone();
     }
     d = numbers_pkg.string_of( numbers_pkg.make_string_value( " HAS INGRESADO TODOS LOS DATOS. ¿DESEAS CONSULTAR ALGUNA POSICIÓN? . ¿SI O NO? " ) );
@@ -26,7 +26,7 @@ internal class MyType {
       if ( numbers_pkg.Ogt( c, numbers_pkg.make_value__2( 2d ) ) || numbers_pkg.Olt( c, numbers_pkg.make_value__2( 1d ) ) ) {
         raptor.Runtime.consoleWriteln( numbers_pkg.msstring_image( numbers_pkg.make_string_value( " LA OPCIÓN QUE ELEGISTE NO EXISTE " ) ) );
       }else {
-        raptor.Runtime.consoleWriteln( numbers_pkg.msstring_image( numbers_pkg.Oadd( numbers_pkg.Oadd( numbers_pkg.Oadd( numbers_pkg.make_string_value( " HAS SELECCIONADO LA POSICIÓN DE: " ), a.Get_Value( c ) ), numbers_pkg.make_string_value( " Y SU EDAD ES: " ) ), b.Get_Value( c ) ) ) );
+        raptor.Runtime.consoleWriteln( numbers_pkg.msstring_image( numbers_pkg.Oadd( numbers_pkg.Oadd( numbers_pkg.Oadd( numbers_pkg.make_string_value( " HAS SELECCIONADO LA POSICIÓN DE: " ), nombres.Get_Value( c ) ), numbers_pkg.make_string_value( " Y SU EDAD ES: " ) ), edades.Get_Value( c ) ) ) );
       }
     }
   }

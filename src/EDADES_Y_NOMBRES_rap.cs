@@ -10,7 +10,7 @@ internal class MyType {
     edades.Set_Value( numbers_pkg.make_value__2( 2d ), numbers_pkg.make_value__2( 0d ) );
     posicion = numbers_pkg.make_value__2( 1d )._deep_clone();
     string mensaje;
-    while ( (true)) {
+    while ( true ) {
       if ( numbers_pkg.Ogt( posicion, numbers_pkg.make_value__2( 2d ) ) ) { break; }
       mensaje = numbers_pkg.string_of( numbers_pkg.Oadd( numbers_pkg.make_string_value( " INGRESA EL NOMBRE DE LA PERSONA # " ), posicion ) );
       nombres.Set_Value( posicion, ada_runtime_pkg.prompt_dialog( mensaje, true ) );
